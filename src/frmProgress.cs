@@ -1,0 +1,220 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+ 
+namespace SecondChance
+{
+    public partial class frmProgress : Form
+    {
+        private string docsLocation;
+        private string picturesLocation;
+        private string musicLocation;
+        private string videosLocation;
+        private string backupToLocation;
+        private string[] fileLocation = new string[6];
+        private int totalFiles = 0;
+        private int filesCompleted = 0;
+ 
+        public frmProgress(string newdocsLocation, string newpicturesLocation, string newmusicLocation, string newvideosLocation, string newbackuptoLocation, string[] newFileLocation)
+        {
+            InitializeComponent();
+            docsLocation = newdocsLocation;
+            picturesLocation = newpicturesLocation;
+            musicLocation = newmusicLocation;
+            videosLocation = newvideosLocation;
+            backupToLocation = newbackuptoLocation;
+            fileLocation = newFileLocation;
+ 
+            // The literal string "null" marks an unselected source; only selected categories get a
+            // destination folder, and an existing one is left as is.
+            if (!Directory.Exists(backupToLocation + "\\Documents") && docsLocation != "null") { Directory.CreateDirectory(backupToLocation + "\\Documents"); }
+            if (!Directory.Exists(backupToLocation + "\\Pictures") && picturesLocation != "null") { Directory.CreateDirectory(backupToLocation + "\\Pictures"); }
+            if (!Directory.Exists(backupToLocation + "\\Music") && musicLocation != "null") { Directory.CreateDirectory(backupToLocation + "\\Music"); }
+            if (!Directory.Exists(backupToLocation + "\\Videos") && videosLocation != "null") { Directory.CreateDirectory(backupToLocation + "\\Videos"); }
+            // Only the first slot is checked, so the "Other Files" folder depends on
+            // fileLocation[0] being set even when later slots hold files.
+            if (!Directory.Exists(backupToLocation + "\\Other Files") && fileLocation[0] != "null") { Directory.CreateDirectory(backupToLocation + "\\Other Files"); }
+ 
+            // The worker starts before the form is shown, so the UI updates it posts are skipped
+            // while InvokeRequired is false.
+            bgwBackup.RunWorkerAsync();
+        }
+ 
+        private void bgwBackup_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            //gets number of files to determine progress bar increment
+            fileCounter(docsLocation);
+            fileCounter(picturesLocation);
+            fileCounter(musicLocation);
+            fileCounter(videosLocation);
+            // The six single files count toward totalFiles, but only folder copies advance
+            // filesCompleted.
+            for (int i = 0; i < 6; i++) { if (fileLocation[i] != "null") { totalFiles++; } }
+            
+            //backups up the folders documents, pictures, music and videos
+            folderBackup(docsLocation, backupToLocation + "\\Documents");
+            folderBackup(picturesLocation, backupToLocation + "\\Pictures");
+            folderBackup(musicLocation, backupToLocation + "\\Music");
+            folderBackup(videosLocation, backupToLocation + "\\Videos");
+            
+            //backups up individual selected files to "Other Files"
+            for (int i = 0; i < 6; i++)
+            {
+                // Cancellation is checked between single files and inside folderBackup; a copy
+                // already started always finishes.
+                if (bgwBackup.CancellationPending) { e.Cancel = true; return; }
+                fileBackup(fileLocation[i]);
+            }
+        }
+ 
+        private void bgwBackup_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            txtItem.Text = "Backup Completed!";
+            txtItem.BackColor = System.Drawing.Color.LightBlue;
+            btnStop.Enabled = false;
+            btnClose.Enabled = true;
+        }
+        
+        #region File Backup:
+        public void fileCounter(string sourcePath) //method to get total number of files
+        {
+            if (sourcePath != "null")
+            {
+                //gets total number of files
+                string[] allFiles = Directory.GetFiles(sourcePath, "*.*", SearchOption.AllDirectories);
+                foreach (string fileName in allFiles) { totalFiles++; }
+            }
+        }
+        
+        public void folderBackup(string sourcePath, string destinationPath) //method to backup a full folder to the entered location
+        {
+            if (sourcePath != "null")
+            {
+                //length of the source folder path including the trailing separator
+                int sourceLength = sourcePath.Length + 1;
+                
+                //this loop gets a list of source folders and replicates them in the desintation
+                string[] directories = Directory.GetDirectories(sourcePath, "*", SearchOption.AllDirectories);
+                // Folders are all created before any file is copied so that every File.Copy target
+                // directory exists.
+                foreach (string dirPath in directories)
+                {
+                    string directoryPath = dirPath.Substring(sourceLength); //get the folder path starting from source and not drive letter
+                    string finalDirectoryPath = Path.Combine(destinationPath, directoryPath);
+                    Directory.CreateDirectory(finalDirectoryPath);
+                }
+ 
+                //this loop gets a list of source files and copies each one to their corresponding folder
+                string[] files = Directory.GetFiles(sourcePath, "*.*", SearchOption.AllDirectories);
+                foreach (string filePath in files)
+                {
+                    if (bgwBackup.CancellationPending) { return; }
+                    string file = filePath.Substring(sourceLength); //get the file path starting from source and not drive letter
+                    string finalDestinationPath = Path.Combine(destinationPath, file);
+                    changeText(filePath);
+                    
+                    // Files already in the backup are skipped and do not raise filesCompleted, so
+                    // the bar can stop short of 100 on a repeat run.
+                    if (File.Exists(finalDestinationPath) == false)
+                    {
+                        File.Copy(filePath, finalDestinationPath);
+                        
+                        // With ten files or fewer the bar jumps straight to 100 after the first
+                        // copy instead of stepping.
+                        if (totalFiles > 10)
+                        {
+                            filesCompleted++;
+                            // The delegate reads filesCompleted when it runs on the UI thread, not
+                            // when it is posted, so the shown value may be later than this copy.
+                            MethodInvoker mi = delegate
+                            {
+                                incrementProgressBar(filesCompleted);
+                            };
+ 
+                            if (this.InvokeRequired) { this.BeginInvoke(mi); }
+                        }
+ 
+                        else
+                        {
+                            MethodInvoker mi = delegate { prgBackup.Value = 100; };
+                            if (this.InvokeRequired) { this.BeginInvoke(mi); }
+                        }
+                    }
+                }
+            }
+        }
+        
+        public void fileBackup(string fileName) //backs up a single file
+        {
+            if (fileName != "null")
+            {
+                //gets the name of the file
+                string file = Path.GetFileName(fileName);
+                
+                MethodInvoker mi = delegate
+                {
+                    // Single files come after all folders, so reaching this point shows the bar as
+                    // full.
+                    if (prgBackup.Value != 100) { prgBackup.Value = 100; }
+                };
+                
+                if (this.InvokeRequired) { this.BeginInvoke(mi); }
+                // A file with the same name already in "Other Files" makes File.Copy throw, unlike
+                // the folder copy which skips it.
+                File.Copy(fileName, backupToLocation + "\\Other Files\\" + file);
+                changeText(fileName);
+            }
+        }
+        #endregion
+        
+        #region Extra Functions:
+        private void incrementProgressBar(int filesBackedUp) //given the amount of files backed up
+        {
+            //adds the prog bar value depending on the percentage completed
+            if (filesBackedUp > totalFiles * 10/100 && filesBackedUp < totalFiles * 20/100) { prgBackup.Value = 10; }
+            if (filesBackedUp > totalFiles * 20/100 && filesBackedUp < totalFiles * 30/100) { prgBackup.Value = 20; }
+            if (filesBackedUp > totalFiles * 30/100 && filesBackedUp < totalFiles * 40/100) { prgBackup.Value = 30; }
+            if (filesBackedUp > totalFiles * 40/100 && filesBackedUp < totalFiles * 50/100) { prgBackup.Value = 40; }
+            if (filesBackedUp > totalFiles * 50/100 && filesBackedUp < totalFiles * 60/100) { prgBackup.Value = 50; }
+            if (filesBackedUp > totalFiles * 60/100 && filesBackedUp < totalFiles * 70/100) { prgBackup.Value = 60; }
+            if (filesBackedUp > totalFiles * 70/100 && filesBackedUp < totalFiles * 80/100) { prgBackup.Value = 70; }
+            if (filesBackedUp > totalFiles * 80/100 && filesBackedUp < totalFiles * 90/100) { prgBackup.Value = 80; }
+            if (filesBackedUp > totalFiles * 90/100 && filesBackedUp < totalFiles) { prgBackup.Value = 90; }
+            // 100 is reached only when every counted file was copied by folderBackup.
+            if (filesBackedUp == totalFiles) { prgBackup.Value = 100; }
+        }
+ 
+        public void changeText(string filePath) //changes gui text
+        {
+            MethodInvoker mi = delegate { txtItem.Text = filePath; };
+            if (this.InvokeRequired) { this.BeginInvoke(mi); }
+        }
+        
+        private void txtItem_MouseHover(object sender, EventArgs e)
+        {
+            // A new ToolTip is created on every hover to show the full path, which can exceed the
+            // box width.
+            ToolTip toolTip1 = new ToolTip();
+            toolTip1.SetToolTip(txtItem, txtItem.Text);
+        }
+        #endregion
+ 
+        private void btnStop_Click(object sender, EventArgs e)
+        {
+            // CancelAsync only requests a stop; the form closes without waiting for the worker to
+            // reach a check.
+            bgwBackup.CancelAsync();
+            MessageBox.Show("Backup cancelled, press Ok to return to main window", "Attention!");
+            (Owner as frmMain).objectEnableDisable("button", true);
+            (Owner as frmMain).objectEnableDisable("form", true);
+            this.Close();
+        }
+ 
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            (Owner as frmMain).objectEnableDisable("button", true);
+            (Owner as frmMain).objectEnableDisable("form", true);
+            this.Close();
+        }
+    }
+}
