@@ -287,8 +287,8 @@ namespace SecondChance {
                 // Every chosen destination gets a "Second Chance Backup" subfolder appended, e.g.
                 // picking D:\Backups gives D:\Backups\Second Chance Backup; this folder is not
                 // created here.
-                txtLocation.Text = fileName + "\\Second Chance Backup";
-                backupToLocation = fileName + "\\Second Chance Backup";
+                txtLocation.Text = Path.Combine(fileName, "Second Chance Backup");
+                backupToLocation = Path.Combine(fileName, "Second Chance Backup");
             }
         }
 
@@ -328,7 +328,7 @@ namespace SecondChance {
         private void helpToolStripMenuItem_Click(object sender, EventArgs e) {
             // Relative path, resolved against the current working directory, not the executable's
             // folder.
-            String loc = "SecondChance\\help.txt";
+            String loc = Path.Combine("SecondChance", "help.txt");
             FileInfo f = new FileInfo(loc);
 
             try {

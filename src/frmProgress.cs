@@ -27,13 +27,13 @@ namespace SecondChance
  
             // The literal string "null" marks an unselected source; only selected categories get a
             // destination folder, and an existing one is left as is.
-            if (!Directory.Exists(backupToLocation + "\\Documents") && docsLocation != "null") { Directory.CreateDirectory(backupToLocation + "\\Documents"); }
-            if (!Directory.Exists(backupToLocation + "\\Pictures") && picturesLocation != "null") { Directory.CreateDirectory(backupToLocation + "\\Pictures"); }
-            if (!Directory.Exists(backupToLocation + "\\Music") && musicLocation != "null") { Directory.CreateDirectory(backupToLocation + "\\Music"); }
-            if (!Directory.Exists(backupToLocation + "\\Videos") && videosLocation != "null") { Directory.CreateDirectory(backupToLocation + "\\Videos"); }
+            if (!Directory.Exists(Path.Combine(backupToLocation, "Documents")) && docsLocation != "null") { Directory.CreateDirectory(Path.Combine(backupToLocation, "Documents")); }
+            if (!Directory.Exists(Path.Combine(backupToLocation, "Pictures")) && picturesLocation != "null") { Directory.CreateDirectory(Path.Combine(backupToLocation, "Pictures")); }
+            if (!Directory.Exists(Path.Combine(backupToLocation, "Music")) && musicLocation != "null") { Directory.CreateDirectory(Path.Combine(backupToLocation, "Music")); }
+            if (!Directory.Exists(Path.Combine(backupToLocation, "Videos")) && videosLocation != "null") { Directory.CreateDirectory(Path.Combine(backupToLocation, "Videos")); }
             // Only the first slot is checked, so the "Other Files" folder depends on
             // fileLocation[0] being set even when later slots hold files.
-            if (!Directory.Exists(backupToLocation + "\\Other Files") && fileLocation[0] != "null") { Directory.CreateDirectory(backupToLocation + "\\Other Files"); }
+            if (!Directory.Exists(Path.Combine(backupToLocation, "Other Files")) && fileLocation[0] != "null") { Directory.CreateDirectory(Path.Combine(backupToLocation, "Other Files")); }
  
             // The worker starts before the form is shown, so the UI updates it posts are skipped
             // while InvokeRequired is false.
@@ -52,10 +52,10 @@ namespace SecondChance
             for (int i = 0; i < 6; i++) { if (fileLocation[i] != "null") { totalFiles++; } }
             
             //backups up the folders documents, pictures, music and videos
-            folderBackup(docsLocation, backupToLocation + "\\Documents");
-            folderBackup(picturesLocation, backupToLocation + "\\Pictures");
-            folderBackup(musicLocation, backupToLocation + "\\Music");
-            folderBackup(videosLocation, backupToLocation + "\\Videos");
+            folderBackup(docsLocation, Path.Combine(backupToLocation, "Documents"));
+            folderBackup(picturesLocation, Path.Combine(backupToLocation, "Pictures"));
+            folderBackup(musicLocation, Path.Combine(backupToLocation, "Music"));
+            folderBackup(videosLocation, Path.Combine(backupToLocation, "Videos"));
             
             //backups up individual selected files to "Other Files"
             for (int i = 0; i < 6; i++)
@@ -161,7 +161,7 @@ namespace SecondChance
                 if (this.InvokeRequired) { this.BeginInvoke(mi); }
                 // A file with the same name already in "Other Files" makes File.Copy throw, unlike
                 // the folder copy which skips it.
-                File.Copy(fileName, backupToLocation + "\\Other Files\\" + file);
+                File.Copy(fileName, Path.Combine(backupToLocation, "Other Files", file));
                 changeText(fileName);
             }
         }

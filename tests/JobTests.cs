@@ -165,7 +165,8 @@ namespace SecondChance.Tests {
             string chosen = Directory.CreateDirectory(Path.Combine(folder, "drive")).FullName;
             BrowseFolder("btnLocation", chosen);
             Assert.Equal(Environment.SpecialFolder.Desktop, Field<FolderBrowserDialog>("fdbSelect").RootFolder);
-            Assert.StartsWith(chosen, Find<TextBox>(main, "txtLocation").Text);
+            Assert.Equal(Path.Combine(chosen, "Second Chance Backup"), Find<TextBox>(main, "txtLocation").Text);
+            Assert.Equal(Path.Combine(chosen, "Second Chance Backup"), main.backupToLocation);
         }
 
         [Fact]
@@ -185,6 +186,8 @@ namespace SecondChance.Tests {
             WaitUntil(() => Find<Button>(progress, "btnClose").Enabled);
             Assert.Equal("Backup Completed!", Find<TextBox>(progress, "txtItem").Text);
             Assert.False(Find<Button>(progress, "btnStop").Enabled);
+            Assert.True(File.Exists(Backup(Path.Combine("Documents", "sub", "b.txt"))));
+            Assert.True(File.Exists(Backup(Path.Combine("Other Files", "a.txt"))));
         }
 
         [Fact]
@@ -219,6 +222,11 @@ namespace SecondChance.Tests {
             AnswerNextWindow();
             help.PerformClick();
             Assert.StartsWith("Cannot open help file", said);
+
+            string helpFile = MakeFile(Path.Combine("SecondChance", "help.txt"));
+            AnswerNextWindow();
+            help.PerformClick();
+            Assert.True(new FileInfo(helpFile).IsReadOnly);
         }
 
         [Fact]
