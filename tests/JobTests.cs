@@ -223,7 +223,10 @@ namespace SecondChance.Tests {
             help.PerformClick();
             Assert.StartsWith("Cannot open help file", said);
 
-            string helpFile = MakeFile(Path.Combine("SecondChance", "help.txt"));
+            // The help file that the build puts beside the program.
+            string helpFile = Path.Combine(folder, "SecondChance", "help.txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(helpFile));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SecondChance", "help.txt"), helpFile);
             AnswerNextWindow();
             help.PerformClick();
             Assert.True(new FileInfo(helpFile).IsReadOnly);
