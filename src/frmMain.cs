@@ -50,26 +50,33 @@ namespace SecondChance {
             int fileCompleted = 0;
 
             if (chkDocs.Checked == false) {
-                // The string "null", not a null reference, marks a skipped entry; the value is
-                // overwritten here, so the default folder found at load is lost until the form
-                // reloads, and re-ticking the box after this would send "null".
+                // The string "null", not a null reference, marks a skipped entry; a ticked box
+                // sends the folder its text box shows, so re-ticking a box after this backs it up.
                 docsLocation = "null";
                 fileCompleted++;
+            } else {
+                docsLocation = txtDocs.Text;
             }
 
             if (chkPictures.Checked == false) {
                 picturesLocation = "null";
                 fileCompleted++;
+            } else {
+                picturesLocation = txtPictures.Text;
             }
 
             if (chkMusic.Checked == false) {
                 musicLocation = "null";
                 fileCompleted++;
+            } else {
+                musicLocation = txtMusic.Text;
             }
 
             if (chkVideos.Checked == false) {
                 videosLocation = "null";
                 fileCompleted++;
+            } else {
+                videosLocation = txtVideos.Text;
             }
 
             // File slots are judged by whether the text box is empty rather than by the checkbox,

@@ -31,9 +31,8 @@ namespace SecondChance
             if (!Directory.Exists(Path.Combine(backupToLocation, "Pictures")) && picturesLocation != "null") { Directory.CreateDirectory(Path.Combine(backupToLocation, "Pictures")); }
             if (!Directory.Exists(Path.Combine(backupToLocation, "Music")) && musicLocation != "null") { Directory.CreateDirectory(Path.Combine(backupToLocation, "Music")); }
             if (!Directory.Exists(Path.Combine(backupToLocation, "Videos")) && videosLocation != "null") { Directory.CreateDirectory(Path.Combine(backupToLocation, "Videos")); }
-            // Only the first slot is checked, so the "Other Files" folder depends on
-            // fileLocation[0] being set even when later slots hold files.
-            if (!Directory.Exists(Path.Combine(backupToLocation, "Other Files")) && fileLocation[0] != "null") { Directory.CreateDirectory(Path.Combine(backupToLocation, "Other Files")); }
+            // The "Other Files" folder is made when any of the six slots holds a file.
+            if (!Directory.Exists(Path.Combine(backupToLocation, "Other Files")) && Array.Exists(fileLocation, file => file != "null")) { Directory.CreateDirectory(Path.Combine(backupToLocation, "Other Files")); }
  
             // The worker starts before the form is shown, so the UI updates it posts are skipped
             // while InvokeRequired is false.
@@ -159,9 +158,10 @@ namespace SecondChance
                 };
                 
                 if (this.InvokeRequired) { this.BeginInvoke(mi); }
-                // A file with the same name already in "Other Files" makes File.Copy throw, unlike
-                // the folder copy which skips it.
-                File.Copy(fileName, Path.Combine(backupToLocation, "Other Files", file));
+                // A file with the same name already in "Other Files" is skipped, as the folder copy
+                // skips it.
+                string finalDestinationPath = Path.Combine(backupToLocation, "Other Files", file);
+                if (File.Exists(finalDestinationPath) == false) { File.Copy(fileName, finalDestinationPath); }
                 changeText(fileName);
             }
         }

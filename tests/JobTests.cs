@@ -191,6 +191,44 @@ namespace SecondChance.Tests {
         }
 
         [Fact]
+        public void Job5_AMediaBoxTickedAgainIsBackedUpOnTheNextStart() {
+            MakeFile(Path.Combine("docs", "b.txt"));
+            Tick("chkDocs", true);
+            BrowseFolder("btnDocs", Path.Combine(folder, "docs"));
+            Tick("chkDocs", false);
+            Tick("chkFileOne", true);
+            BrowseFile("btnFileOne", MakeFile("a.txt"));
+            Click(BackupCompleted(), "btnClose");
+
+            Tick("chkDocs", true);
+            BackupCompleted();
+            Assert.True(File.Exists(Backup(Path.Combine("Documents", "b.txt"))));
+        }
+
+        [Fact]
+        public void Job5_OtherFilesIsMadeForAFileInALaterSlot() {
+            Tick("chkFileOne", true);
+            Tick("chkFileOne", false);
+            Tick("chkFileTwo", true);
+            BrowseFile("btnFileTwo", MakeFile("two.txt"));
+
+            BackupCompleted();
+            Assert.True(File.Exists(Backup(Path.Combine("Other Files", "two.txt"))));
+        }
+
+        [Fact]
+        public void Job5_AFileAlreadyBackedUpIsSkippedAndTheCopyGoesOn() {
+            Tick("chkFileOne", true);
+            BrowseFile("btnFileOne", MakeFile("one.txt"));
+            Click(BackupCompleted(), "btnClose");
+
+            Tick("chkFileTwo", true);
+            BrowseFile("btnFileTwo", MakeFile("two.txt"));
+            BackupCompleted();
+            Assert.True(File.Exists(Backup(Path.Combine("Other Files", "two.txt"))));
+        }
+
+        [Fact]
         public void Job6_StopBackupGivesTheMainWindowBack() {
             MakeFile(Path.Combine("docs", "b.txt"));
             Tick("chkDocs", true);
