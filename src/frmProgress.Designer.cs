@@ -82,6 +82,7 @@ namespace SecondChance
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Text = "Backup Progress";
             this.ClientSize = new System.Drawing.Size(282, 109);
             this.ControlBox = false;
             this.Controls.Add(this.btnClose);
@@ -95,7 +96,6 @@ namespace SecondChance
             this.Name = "frmProgress";
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Backup Progress";
             this.TopMost = true;
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -248,6 +248,8 @@ namespace SecondChance.Tests {
             BrowseFile("btnFileOne", MakeFile("a.txt"));
 
             frmProgress progress = BackupCompleted();
+            Assert.True(progress.ClientRectangle.Contains(Find<Button>(progress, "btnClose").Bounds));
+            Assert.True(progress.ClientRectangle.Contains(Find<Button>(progress, "btnStop").Bounds));
             Click(progress, "btnClose");
             Assert.True(progress.IsDisposed);
             Assert.True(main.Enabled);
