@@ -14,6 +14,7 @@ namespace SecondChance
         private string[] fileLocation = new string[6];
         private int totalFiles = 0;
         private int filesCompleted = 0;
+        private ToolTip toolTip1 = new ToolTip();
  
         public frmProgress(string newdocsLocation, string newpicturesLocation, string newmusicLocation, string newvideosLocation, string newbackuptoLocation, string[] newFileLocation)
         {
@@ -34,8 +35,9 @@ namespace SecondChance
             // The "Other Files" folder is made when any of the six slots holds a file.
             if (!Directory.Exists(Path.Combine(backupToLocation, "Other Files")) && Array.Exists(fileLocation, file => file != "null")) { Directory.CreateDirectory(Path.Combine(backupToLocation, "Other Files")); }
  
-            // The worker starts before the form is shown, so the UI updates it posts are skipped
-            // while InvokeRequired is false.
+            // The worker starts before the form is shown, so the handle is made first; without it
+            // InvokeRequired is false and the UI updates the worker posts are skipped.
+            CreateHandle();
             bgwBackup.RunWorkerAsync();
         }
  
@@ -68,8 +70,12 @@ namespace SecondChance
  
         private void bgwBackup_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            txtItem.Text = "Backup Completed!";
-            txtItem.BackColor = System.Drawing.Color.LightBlue;
+            if (e.Error != null) { txtItem.Text = "Backup failed: " + e.Error.Message; }
+            else
+            {
+                txtItem.Text = "Backup Completed!";
+                txtItem.BackColor = System.Drawing.Color.LightBlue;
+            }
             btnStop.Enabled = false;
             btnClose.Enabled = true;
         }
@@ -90,7 +96,7 @@ namespace SecondChance
             if (sourcePath != "null")
             {
                 //length of the source folder path including the trailing separator
-                int sourceLength = sourcePath.Length + 1;
+                int sourceLength = sourcePath.TrimEnd(Path.DirectorySeparatorChar).Length + 1;
                 
                 //this loop gets a list of source folders and replicates them in the desintation
                 string[] directories = Directory.GetDirectories(sourcePath, "*", SearchOption.AllDirectories);
@@ -192,9 +198,7 @@ namespace SecondChance
         
         private void txtItem_MouseHover(object sender, EventArgs e)
         {
-            // A new ToolTip is created on every hover to show the full path, which can exceed the
-            // box width.
-            ToolTip toolTip1 = new ToolTip();
+            // One ToolTip for the form shows the full path, which can exceed the box width.
             toolTip1.SetToolTip(txtItem, txtItem.Text);
         }
         #endregion

@@ -229,6 +229,16 @@ namespace SecondChance.Tests {
         }
 
         [Fact]
+        public void Job5_ACopyThatFailsIsNotReportedAsCompleted() {
+            Tick("chkFileOne", true);
+            string chosen = MakeFile("gone.txt");
+            BrowseFile("btnFileOne", chosen);
+            File.Delete(chosen);
+
+            Assert.StartsWith("Backup failed", Find<TextBox>(BackupCompleted(), "txtItem").Text);
+        }
+
+        [Fact]
         public void Job6_StopBackupGivesTheMainWindowBack() {
             MakeFile(Path.Combine("docs", "b.txt"));
             Tick("chkDocs", true);
