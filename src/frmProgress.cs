@@ -50,7 +50,7 @@ namespace SecondChance
             fileCounter(videosLocation);
             // The six single files count toward totalFiles, but only folder copies advance
             // filesCompleted.
-            for (int i = 0; i < 6; i++) { if (fileLocation[i] != "null") { totalFiles++; } }
+            for (int i = 0; i < fileLocation.Length; i++) { if (fileLocation[i] != "null") { totalFiles++; } }
             
             //backups up the folders documents, pictures, music and videos
             folderBackup(docsLocation, Path.Combine(backupToLocation, "Documents"));
@@ -59,7 +59,7 @@ namespace SecondChance
             folderBackup(videosLocation, Path.Combine(backupToLocation, "Videos"));
             
             //backups up individual selected files to "Other Files"
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < fileLocation.Length; i++)
             {
                 // Cancellation is checked between single files and inside folderBackup; a copy
                 // already started always finishes.
