@@ -47,34 +47,34 @@ namespace SecondChance {
         }
 
         public void btnStart_Click(object sender, EventArgs e) {
-            int fileCompleted = 0;
+            int itemsSkipped = 0;
 
             if (chkDocs.Checked == false) {
                 // The string "null", not a null reference, marks a skipped entry; a ticked box
                 // sends the folder its text box shows, so re-ticking a box after this backs it up.
                 docsLocation = "null";
-                fileCompleted++;
+                itemsSkipped++;
             } else {
                 docsLocation = txtDocs.Text;
             }
 
             if (chkPictures.Checked == false) {
                 picturesLocation = "null";
-                fileCompleted++;
+                itemsSkipped++;
             } else {
                 picturesLocation = txtPictures.Text;
             }
 
             if (chkMusic.Checked == false) {
                 musicLocation = "null";
-                fileCompleted++;
+                itemsSkipped++;
             } else {
                 musicLocation = txtMusic.Text;
             }
 
             if (chkVideos.Checked == false) {
                 videosLocation = "null";
-                fileCompleted++;
+                itemsSkipped++;
             } else {
                 videosLocation = txtVideos.Text;
             }
@@ -83,38 +83,38 @@ namespace SecondChance {
             // because unticking a file box clears its text in the fileNColour methods.
             if (txtFileOne.TextLength == 0) {
                 fileLocation[0] = "null";
-                fileCompleted++;
+                itemsSkipped++;
             }
 
             if (txtFileTwo.TextLength == 0) {
                 fileLocation[1] = "null";
-                fileCompleted++;
+                itemsSkipped++;
             }
 
             if (txtFileThree.TextLength == 0) {
                 fileLocation[2] = "null";
-                fileCompleted++;
+                itemsSkipped++;
             }
 
             if (txtFileFour.TextLength == 0) {
                 fileLocation[3] = "null";
-                fileCompleted++;
+                itemsSkipped++;
             }
 
             if (txtFileFive.TextLength == 0) {
                 fileLocation[4] = "null";
-                fileCompleted++;
+                itemsSkipped++;
             }
 
             if (txtFileSix.TextLength == 0) {
                 fileLocation[5] = "null";
-                fileCompleted++;
+                itemsSkipped++;
             }
 
             // Ten counts one per media folder (4) and one per file slot (6); only when all ten are
             // skipped is there nothing to back up. Adding or removing a slot means changing this
             // number.
-            if (fileCompleted != 10) 
+            if (itemsSkipped != 10) 
             {
                 frmProgress progressForm = new frmProgress(
                     docsLocation,
