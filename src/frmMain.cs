@@ -145,9 +145,9 @@ namespace SecondChance {
                 DialogResult result = fdbSelect.ShowDialog();
 
                 if (result == DialogResult.OK) {
-                    string fileName = fdbSelect.SelectedPath;
-                    txtDocs.Text = fileName;
-                    docsLocation = fileName;
+                    string folderPath = fdbSelect.SelectedPath;
+                    txtDocs.Text = folderPath;
+                    docsLocation = folderPath;
                 }
             } else {
                 MessageBox.Show("Select 'Backup Documents' checkbox first", "Attention!");
@@ -160,9 +160,9 @@ namespace SecondChance {
                 DialogResult result = fdbSelect.ShowDialog();
 
                 if (result == DialogResult.OK) {
-                    string fileName = fdbSelect.SelectedPath;
-                    txtPictures.Text = fileName;
-                    picturesLocation = fileName;
+                    string folderPath = fdbSelect.SelectedPath;
+                    txtPictures.Text = folderPath;
+                    picturesLocation = folderPath;
                 }
             } else {
                 MessageBox.Show("Select 'Backup Pictures' checkbox first", "Attention!");
@@ -175,9 +175,9 @@ namespace SecondChance {
                 DialogResult result = fdbSelect.ShowDialog();
 
                 if (result == DialogResult.OK) {
-                    string fileName = fdbSelect.SelectedPath;
-                    txtMusic.Text = fileName;
-                    musicLocation = fileName;
+                    string folderPath = fdbSelect.SelectedPath;
+                    txtMusic.Text = folderPath;
+                    musicLocation = folderPath;
                 }
             } else {
                 MessageBox.Show("Select 'Backup Music' checkbox first", "Attention!");
@@ -190,9 +190,9 @@ namespace SecondChance {
                 DialogResult result = fdbSelect.ShowDialog();
 
                 if (result == DialogResult.OK) {
-                    string fileName = fdbSelect.SelectedPath;
-                    txtVideos.Text = fileName;
-                    videosLocation = fileName;
+                    string folderPath = fdbSelect.SelectedPath;
+                    txtVideos.Text = folderPath;
+                    videosLocation = folderPath;
                 }
             } else {
                 MessageBox.Show("Select 'Backup Videos' checkbox first", "Attention!");
@@ -290,12 +290,12 @@ namespace SecondChance {
             DialogResult result = fdbSelect.ShowDialog();
 
             if (result == DialogResult.OK) {
-                string fileName = fdbSelect.SelectedPath;
+                string folderPath = fdbSelect.SelectedPath;
                 // Every chosen destination gets a "Second Chance Backup" subfolder appended, e.g.
                 // picking D:\Backups gives D:\Backups\Second Chance Backup; this folder is not
                 // created here.
-                txtLocation.Text = Path.Combine(fileName, "Second Chance Backup");
-                backupToLocation = Path.Combine(fileName, "Second Chance Backup");
+                txtLocation.Text = Path.Combine(folderPath, "Second Chance Backup");
+                backupToLocation = Path.Combine(folderPath, "Second Chance Backup");
             }
         }
 
